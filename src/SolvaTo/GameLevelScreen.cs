@@ -26,7 +26,7 @@ internal class GameLevelScreen : IGameState
     public override void Update()
     {
         player.Update();
-        ghost.Update();
+        if (player.GetPosition() != ghost.GetPosition()) ghost.Update();
         if (player.GetPosition() == ghost.GetPosition())
         {
             player.OnCollision(ghost);
